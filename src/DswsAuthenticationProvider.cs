@@ -135,9 +135,9 @@ namespace Minerex.Financial.Dsws.Security
 
 		private static bool IsUnexceptionalException(Exception e)
 		{
-			// Only an InvalidTokenFault carried as the inner exception counts; a SoapException
-			// thrown directly, or any other fault, is rethrown by the callers.
-			SoapException soapException = e.InnerException as SoapException;
+			// An InvalidTokenFault counts whether it is thrown directly or carried as the inner
+			// exception; any other fault is rethrown by the callers.
+			SoapException soapException = (e as SoapException) ?? (e.InnerException as SoapException);
 			if (soapException != null && soapException.Code.Name == "InvalidTokenFault")
 			{
 				return true;
