@@ -17,7 +17,7 @@ namespace Example
         {
             IAuthenticationProvider authentication = new DswsAuthenticationProvider();
             ITFIdentity identity = authentication.Login(args[0], args[1]);
-            Print("Signed in", identity);
+            Print("Identity", identity);
             if (String.IsNullOrEmpty(identity.Token))
             {
                 return 1;
