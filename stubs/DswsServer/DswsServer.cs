@@ -164,6 +164,7 @@ namespace Dsws.StandIn
                 fault = e;
             }
 
+            context.Response.KeepAlive = false;
             context.Response.StatusCode = fault == null ? 200 : 500;
             context.Response.ContentType = "text/xml; charset=utf-8";
             XmlWriterSettings settings = new XmlWriterSettings();
