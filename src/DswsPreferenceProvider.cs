@@ -109,20 +109,20 @@ namespace Minerex.Financial.Dsws.Security
             ArrayList existing = new ArrayList();
             ArrayList newItems = new ArrayList();
 
-            ActionableUserDataItem managedItem;
+            List<ActionableUserDataItem> managedItems;
             foreach (KeyValuePair<string, object> pair in preferences)
             {
-                managedItem = ModifyItemIfItExists(pair);
-                if (managedItem != null)
+                managedItems = ModifyItemIfItExists(pair);
+                if (managedItems.Count > 0)
                 {
-                    existing.Add(managedItem);
+                    existing.AddRange(managedItems);
                 }
                 else
                 {
                    ActionableUserDataItem newItem = new ActionableUserDataItem();
 
                    SetItemName(newItem, pair.Key); ;
-                   newItem.Value = pair.Value.ToString();
+                   newItem.Value = Convert.ToString(pair.Value);
                    newItems.Add(newItem);
                
                 }
@@ -171,12 +171,17 @@ namespace Minerex.Financial.Dsws.Security
         }
 
         /// <summary>
-        /// Only the first cached item with a matching key is updated. Its cached Value is
-        /// overwritten too, so the cache reflects the save.
+        /// Every cached item with a matching key is updated. LoadPreferences joins them with commas,
+        /// so the value is split again: each item gets its own part, the last one the rest, and an
+        /// item left without a part gets "". Their cached Values are overwritten too, so the cache
+        /// reflects the save.
         /// </summary>
-        private ActionableUserDataItem  ModifyItemIfItExists(KeyValuePair<string, object> newValue)
+        private List<ActionableUserDataItem>  ModifyItemIfItExists(KeyValuePair<string, object> newValue)
         {
             ActionableUserDataItem item;
+            List<ActionableUserDataItem> items = new List<ActionableUserDataItem>();
+            string[] values = Convert.ToString(newValue.Value).Split(new char[] { ',' }, _userDataItems.FindAll(
+                delegate(UserDataItem match) { return CreateItemKey(match.Name, match.Group) == newValue.Key; }).Count);
             foreach (UserDataItem existingItem in _userDataItems)
             {
                 if (CreateItemKey(existingItem.Name, existingItem.Group) == newValue.Key)
@@ -190,13 +195,13 @@ namespace Minerex.Financial.Dsws.Security
                     item.Type = existingItem.Type;
                     item.TypeSpecific = existingItem.TypeSpecific;
                     existingItem.Value = 
-                        item.Value = newValue.Value.ToString();
+                        item.Value = items.Count < values.Length ? values[items.Count] : "";
                     
-                    return item;
+                    items.Add(item);
                     
                 }
             }
-            return null;
+            return items;
         }
 
         /// <summary>

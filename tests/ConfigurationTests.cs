@@ -5,6 +5,7 @@ using Microsoft.Web.Services3.Design;
 using Minerex.Financial.Dsws.Security.Configuration;
 using Minerex.Financial.Dsws.Security.SharedWebService;
 using Minerex.Financial.Dsws.Security.UserAccess;
+using Minerex.Financial.Dsws.Security.UserDataItemManagementWebService;
 using Minerex.Financial.Dsws.Security.WebReference;
 using Xunit;
 
@@ -13,6 +14,8 @@ namespace Minerex.Financial.Dsws.Security.Tests
     [Collection("DSWS")]
     public class ConfigurationTests
     {
+        private const string SoapNamespace = "http://schemas.xmlsoap.org/soap/envelope/";
+
         private readonly DswsFixture _fixture;
 
         public ConfigurationTests(DswsFixture fixture)
@@ -62,8 +65,10 @@ namespace Minerex.Financial.Dsws.Security.Tests
             Assert.Equal(new Uri("http://127.0.0.1:3128/"), ((WebProxy)client.Proxy).Address);
         }
 
-        [Fact]
-        public void AddHeaderAssertionWritesItsXmlIntoTheHeaderOfTheMessage()
+        /// <summary>
+        /// The message that the send posts to a loopback listener at the URL that it is given.
+        /// </summary>
+        private static XmlDocument Posted(Action<string> send)
         {
             string url = DswsFixture.FreeUrl();
             HttpListener listener = new HttpListener();
@@ -72,11 +77,8 @@ namespace Minerex.Financial.Dsws.Security.Tests
             XmlDocument message = new XmlDocument();
             try
             {
-                UserAccessWse client = new UserAccessWse();
-                client.Url = url + "UserAccess.asmx";
-                client.SetPolicy(new Policy(new AddHeaderAssertion("<t:Trace xmlns:t=\"urn:trace\">42</t:Trace>")));
                 IAsyncResult request = listener.BeginGetContext(null, null);
-                client.GetUserAsync(new GetUserRequest());
+                send(url);
                 HttpListenerContext context = listener.EndGetContext(request);
                 message.Load(context.Request.InputStream);
                 context.Response.Close();
@@ -85,8 +87,34 @@ namespace Minerex.Financial.Dsws.Security.Tests
             {
                 listener.Close();
             }
-            XmlElement header = message.DocumentElement["Header", "http://schemas.xmlsoap.org/soap/envelope/"];
+            return message;
+        }
+
+        [Fact]
+        public void AddHeaderAssertionWritesItsXmlIntoTheHeaderOfTheMessage()
+        {
+            XmlDocument message = Posted(url =>
+            {
+                UserAccessWse client = new UserAccessWse();
+                client.Url = url + "UserAccess.asmx";
+                client.SetPolicy(new Policy(new AddHeaderAssertion("<t:Trace xmlns:t=\"urn:trace\">42</t:Trace>")));
+                client.GetUserAsync(new GetUserRequest());
+            });
+            XmlElement header = message.DocumentElement["Header", SoapNamespace];
             Assert.Equal("42", header["Trace", "urn:trace"].InnerText);
+        }
+
+        [Fact]
+        public void ABareRequestGoesOutUnderTheElementOfItsType()
+        {
+            XmlDocument message = Posted(url =>
+            {
+                UserDataItemManagementWse client = new UserDataItemManagementWse();
+                client.Url = url + "UserDataItemManagement.asmx";
+                client.CopyUserDataForAppVersionAsync(new CopyUserDataForAppVersionRequest());
+            });
+            XmlElement body = message.DocumentElement["Body", SoapNamespace];
+            Assert.Equal("CopyUserDataForAppVersionRequest", body.FirstChild.LocalName);
         }
     }
 }

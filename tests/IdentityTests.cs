@@ -65,6 +65,9 @@ namespace Minerex.Financial.Dsws.Security.Tests
             Assert.Equal("contrast", saved["Display.Theme"]);
             Assert.Equal("4", saved["Chart.Width"]);
             Assert.Equal("candles,volume", saved["Chart.Style"]);
+
+            Preferences(identity).Save(saved);
+            Assert.Equal(saved, Preferences(identity).Load());
         }
     }
 }

@@ -224,7 +224,7 @@ namespace Minerex.Financial.Dsws.Security.UserDataItemManagementWebService {
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://userdata.services.example/UserDataItem/Management/2008-01-01/Co" +
             "pyUserDataForAppVersion", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("international")]
-        public void CopyUserDataForAppVersion([System.Xml.Serialization.XmlElementAttribute(Namespace="http://userdata.services.example/UserDataItem/Management/2008-01-01/")] CopyUserDataForAppVersionRequest request) {
+        public void CopyUserDataForAppVersion([System.Xml.Serialization.XmlElementAttribute("CopyUserDataForAppVersionRequest", Namespace="http://userdata.services.example/UserDataItem/Management/2008-01-01/")] CopyUserDataForAppVersionRequest request) {
             this.Invoke("CopyUserDataForAppVersion", new object[] {
                         request});
         }
