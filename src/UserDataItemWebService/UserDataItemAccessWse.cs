@@ -49,7 +49,7 @@ namespace Minerex.Financial.Dsws.Security.UserDataItemWebService {
             }
         }
         
-        public string Url {
+        public new string Url {
             get {
                 return base.Url;
             }
