@@ -29,10 +29,8 @@ namespace Minerex.Financial.Dsws.Security
 		{
 			get
 			{
-				Policy policy = new Policy(new SamlOrTFPolicyAssertion());
-				return policy;
+				return new Policy(new SamlOrTFPolicyAssertion());
 			}
-
 		}
 	
 

@@ -121,7 +121,7 @@ namespace Minerex.Financial.Dsws.Security
                 {
                    ActionableUserDataItem newItem = new ActionableUserDataItem();
 
-                   SetItemName(newItem, pair.Key); ;
+                   SetItemName(newItem, pair.Key);
                    newItem.Value = Convert.ToString(pair.Value);
                    newItems.Add(newItem);
                
